@@ -62,6 +62,15 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvClassCollection(ptr, autoDispose);
 		}
 
+		/// <summary>
+		/// Create object OvPhysicalSchemaMapping
+		/// </summary>
+		/// <returns>Mangaged instance of OvPhysicalSchemaMapping </returns>
+		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvPhysicalSchemaMapping CreateOvPhysicalSchemaMapping(IntPtr ptr, bool autoDispose)
+		{
+			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvPhysicalSchemaMapping(ptr, autoDispose);
+		}
+
 		private ObjectFactory()
 		{
 		}

@@ -132,7 +132,7 @@ namespace Override
 		}
 
 		// method, GetEnumerator, members of System.Collections.IEnumerable
-		public override System.Collections.IEnumerator GetEnumerator()
+		public System.Collections.IEnumerator GetEnumerator()
 		{
 			return new Enumerator(this);
 		}
