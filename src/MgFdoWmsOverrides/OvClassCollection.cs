@@ -33,7 +33,7 @@ namespace Override
 			{
 				throw new ArgumentOutOfRangeException();
 			}
-			else if ((1 == array.Rank) && (index < array.Length) && ((index + this.Count) <= array.Length))
+			else if ((1 == array.Rank) && (index <= array.Length) && ((index + this.Count) <= array.Length))
 			{
 				int idx = 0;
 				if (0 < this.Count)
@@ -172,7 +172,7 @@ namespace Override
 			{
 				throw new ArgumentOutOfRangeException();
 			}
-			else if ((1 == array.Rank) && (index < array.Length) && ((Count + index) <= array.Length))
+			else if ((1 == array.Rank) && (index <= array.Length) && ((Count + index) <= array.Length))
 			{
 				int idx = 0;
 				if (0 < Count)

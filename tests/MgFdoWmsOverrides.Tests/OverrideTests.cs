@@ -133,6 +133,10 @@ public class OverrideTests
 		Assert.Throws<ArgumentNullException>(() => classes.CopyTo(null, 0));
 		Assert.Throws<ArgumentOutOfRangeException>(() => classes.CopyTo(new OvClassDefinition[2], -1));
 		Assert.Throws<ArgumentException>(() => classes.CopyTo(new OvClassDefinition[1], 0));
+		NewLayers().CopyTo(new OvLayerDefinition[0], 0);
+		NewClasses().CopyTo(new OvClassDefinition[1], 1);
+		((ICollection)NewLayers()).CopyTo(new object[0], 0);
+		((ICollection)NewClasses()).CopyTo(new object[2], 2);
 		foreach (ICollection col in new ICollection[] { layers, classes })
 		{
 			Assert.Throws<ArgumentNullException>(() => col.CopyTo(null, 0));
