@@ -19,7 +19,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvClassCollection * GetImpObj()
 		{
-			return (FdoWmsOvClassCollection *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvClassCollection *)UnmanagedObject.ToPointer();
 		}
 
 		// method, CopyTo, members of System.Collections.ICollection

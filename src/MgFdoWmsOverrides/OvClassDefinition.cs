@@ -17,7 +17,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvClassDefinition * GetImpObj()
 		{
-			return (FdoWmsOvClassDefinition *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvClassDefinition *)UnmanagedObject.ToPointer();
 		}
 
 		public void Release()

@@ -19,7 +19,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvLayerCollection * GetImpObj()
 		{
-			return (FdoWmsOvLayerCollection *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvLayerCollection *)UnmanagedObject.ToPointer();
 		}
 
 		// method, CopyTo, members of System.Collections.ICollection

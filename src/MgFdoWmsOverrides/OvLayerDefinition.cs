@@ -17,7 +17,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvLayerDefinition * GetImpObj()
 		{
-			return (FdoWmsOvLayerDefinition *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvLayerDefinition *)UnmanagedObject.ToPointer();
 		}
 
 		public void Release()

@@ -17,7 +17,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvPhysicalSchemaMapping * GetImpObj()
 		{
-			return (FdoWmsOvPhysicalSchemaMapping *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvPhysicalSchemaMapping *)UnmanagedObject.ToPointer();
 		}
 
 		public void Release()

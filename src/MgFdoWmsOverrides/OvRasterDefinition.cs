@@ -17,7 +17,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvRasterDefinition * GetImpObj()
 		{
-			return (FdoWmsOvRasterDefinition *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvRasterDefinition *)UnmanagedObject.ToPointer();
 		}
 
 		public void Release()

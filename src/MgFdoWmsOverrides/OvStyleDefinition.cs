@@ -17,7 +17,7 @@ namespace Override
 
 		unsafe internal FdoWmsOvStyleDefinition * GetImpObj()
 		{
-			return (FdoWmsOvStyleDefinition *)UnmanagedObject.ToPointer();;
+			return (FdoWmsOvStyleDefinition *)UnmanagedObject.ToPointer();
 		}
 
 		public void Release()
