@@ -179,7 +179,7 @@ namespace Override
 				{
 					do
 					{
-						array[idx + index] = (OvClassDefinition)this[idx];
+						array[idx + index] = this[idx];
 						++idx;
 					}
 					while (idx < Count);

@@ -179,7 +179,7 @@ namespace Override
 				{
 					do
 					{
-						array[idx + index] = (OvLayerDefinition)this[idx];
+						array[idx + index] = this[idx];
 						++idx;
 					}
 					while (idx < Count);
