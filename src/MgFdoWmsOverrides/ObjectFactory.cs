@@ -11,7 +11,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvStyleDefinition
 		/// </summary>
-		/// <returns>Mangaged instance of OvStyleDefinition </returns>
+		/// <returns>Managed instance of OvStyleDefinition </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvStyleDefinition CreateOvStyleDefinition(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvStyleDefinition(ptr, autoDispose);
@@ -20,7 +20,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvLayerCollection
 		/// </summary>
-		/// <returns>Mangaged instance of OvLayerCollection </returns>
+		/// <returns>Managed instance of OvLayerCollection </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvLayerCollection CreateOvLayerCollection(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvLayerCollection(ptr, autoDispose);
@@ -29,7 +29,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvLayerDefinition
 		/// </summary>
-		/// <returns>Mangaged instance of OvLayerDefinition </returns>
+		/// <returns>Managed instance of OvLayerDefinition </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvLayerDefinition CreateOvLayerDefinition(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvLayerDefinition(ptr, autoDispose);
@@ -38,7 +38,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvRasterDefinition
 		/// </summary>
-		/// <returns>Mangaged instance of OvRasterDefinition </returns>
+		/// <returns>Managed instance of OvRasterDefinition </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvRasterDefinition CreateOvRasterDefinition(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvRasterDefinition(ptr, autoDispose);
@@ -47,7 +47,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvClassDefinition
 		/// </summary>
-		/// <returns>Mangaged instance of OvClassDefinition </returns>
+		/// <returns>Managed instance of OvClassDefinition </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvClassDefinition CreateOvClassDefinition(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvClassDefinition(ptr, autoDispose);
@@ -56,7 +56,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvClassCollection
 		/// </summary>
-		/// <returns>Mangaged instance of OvClassCollection </returns>
+		/// <returns>Managed instance of OvClassCollection </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvClassCollection CreateOvClassCollection(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvClassCollection(ptr, autoDispose);
@@ -65,7 +65,7 @@ namespace Autodesk.Gis.Fdo.Providers.WMS.Override
 		/// <summary>
 		/// Create object OvPhysicalSchemaMapping
 		/// </summary>
-		/// <returns>Mangaged instance of OvPhysicalSchemaMapping </returns>
+		/// <returns>Managed instance of OvPhysicalSchemaMapping </returns>
 		public static Autodesk.Gis.Fdo.Providers.WMS.Override.OvPhysicalSchemaMapping CreateOvPhysicalSchemaMapping(IntPtr ptr, bool autoDispose)
 		{
 			return new Autodesk.Gis.Fdo.Providers.WMS.Override.OvPhysicalSchemaMapping(ptr, autoDispose);
